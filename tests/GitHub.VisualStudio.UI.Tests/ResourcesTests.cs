@@ -28,5 +28,12 @@ namespace GitHub.VisualStudio.UI.Tests {
                 Resources.Culture = null;
             }
         }
+        
+        [global::Xunit.Fact]
+        public void AssemblyCarriesTheVersion() {
+            global::System.Reflection.Assembly library = typeof(Resources).Assembly;
+            global::Xunit.Assert.Equal(new global::System.Version(2, 5, 3, 0), library.GetName().Version);
+            global::Xunit.Assert.Equal("2.5.3.0", global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::System.Reflection.AssemblyFileVersionAttribute>(library).Version);
+        }
     }
 }
